@@ -38,6 +38,7 @@ namespace DownloadToolGUI
             // 
             // listViewFiles
             // 
+            this.listViewFiles.AllowDrop = true;
             this.listViewFiles.BackColor = System.Drawing.Color.White;
             this.listViewFiles.CheckBoxes = true;
             this.listViewFiles.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
@@ -55,6 +56,9 @@ namespace DownloadToolGUI
             this.listViewFiles.UseCompatibleStateImageBehavior = false;
             this.listViewFiles.View = System.Windows.Forms.View.Details;
             this.listViewFiles.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.listViewFiles_ItemCheck);
+            this.listViewFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.UCFiles_DragDrop);
+            this.listViewFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.UCFiles_DragEnter);
+            this.listViewFiles.DragOver += new System.Windows.Forms.DragEventHandler(this.UCFiles_DragOver);
             // 
             // columnHeader1
             // 

@@ -42,7 +42,7 @@ namespace DownloadToolGUI.Tests
         }
 
         [Fact]
-        public void GetArgs_AtOptionsOnlyWithNvmOnAndBothSet_FileQuotedWhenItHasASpace()
+        public void GetArgs_AtOptionsOnlyWithNvmOnAndBothSet_FilesQuotedWhenTheyHaveASpace()
         {
             engine.ATFileName = "/tmp/at file.txt";
             engine.ATPort = "ttyS2";
@@ -51,8 +51,11 @@ namespace DownloadToolGUI.Tests
             Assert.Equal("--at \"/tmp/at file.txt\" --at-port ttyS2", engine.GetArgs());
             engine.ATFileName = "/tmp/at.txt";
             Assert.Equal("--at /tmp/at.txt --at-port ttyS2", engine.GetArgs());
+            string plain = TestEnv.NewFile("plain.fls", 1), spaced = TestEnv.NewFile("b c.fls", 1);
+            engine.AddFiles(new List<string> { plain, spaced });
+            Assert.EndsWith("--at-port ttyS2 " + plain + " \"" + spaced + "\"", engine.GetArgs());
             engine.ATPort = " ";
-            Assert.Equal("", engine.GetArgs());
+            Assert.DoesNotContain("--at", engine.GetArgs());
         }
 
         [Fact]

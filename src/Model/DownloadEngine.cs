@@ -410,8 +410,8 @@ namespace DownloadToolGUI.Model
             // set.
             if (EnableNVM && !string.IsNullOrWhiteSpace(ATFileName) && !string.IsNullOrWhiteSpace(ATPort))
             {
-                // The file name is quoted only when it contains a space; other arguments,
-                // including the file list, are passed without quotes.
+                // The file name is quoted only when it contains a space, as are the names in
+                // the file list; other arguments are passed without quotes.
                 if (ATFileName.Contains(" "))
                 {
                     args += "--at \"" + ATFileName + "\" ";
@@ -430,7 +430,14 @@ namespace DownloadToolGUI.Model
 
             foreach (string file in SelectedFiles)
             {
-                args += file + " ";
+                if (file.Contains(" "))
+                {
+                    args += "\"" + file + "\" ";
+                }
+                else
+                {
+                    args += file + " ";
+                }
             }
 
             // Every part ends with a space, so the trailing one is trimmed.

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DownloadToolGUI.Model;
 using Xunit;
@@ -193,6 +195,27 @@ namespace DownloadToolGUI.Tests
                 TestEnv.PumpUntil(() => download.Enabled);
                 Assert.Contains("ABORTED!", output.Text);
                 Assert.DoesNotContain("Download finished", output.Text);
+
+                // A tool that cannot be started is reported and Download is possible again.
+                FieldInfo tool = typeof(DownloadEngine).GetField("DLTool", BindingFlags.NonPublic | BindingFlags.Instance);
+                tool.SetValue(engine, file);
+                try
+                {
+                    download.PerformClick();
+                    TestEnv.PumpUntil(() => output.Text.Length > 0 && download.Enabled);
+                    Assert.False(stop.Enabled);
+                    Assert.False(bar.Parent.Visible);
+                }
+                finally
+                {
+                    tool.SetValue(engine, TestEnv.Stub);
+                }
+
+                // One RunProgram runs one command at a time; a second call throws to its caller.
+                RunProgram run = new RunProgram();
+                run.RunInteractive(TestEnv.Stub, "", form, false);
+                Assert.Throws<Exception>(() => run.RunInteractive(TestEnv.Stub, "", form, false));
+                TestEnv.PumpUntil(() => output.Text.Contains("Files: 0"));
             }
         }
 

@@ -143,6 +143,14 @@ namespace DownloadToolGUI.Tests
         }
 
         [Fact]
+        public void RunProgram_RunKeepsEveryLineOfBothStreams()
+        {
+            string output = new RunProgram().Run("/bin/bash", "-c 'for i in $(seq 20000); do echo 0123456789; done & "
+                + "for i in $(seq 20000); do echo abcdefghij >&2; done; wait'");
+            Assert.Equal(400000, output.Length);
+        }
+
+        [Fact]
         public void ToolOptions_DtfileAndFtfileSetTheToolPaths()
         {
             string flsTool = TestEnv.NewFile("FlsToolStandIn", 1);

@@ -47,6 +47,7 @@ namespace DownloadToolGUI.Model
             // The parameterless WaitForExit also waits for the asynchronous readers to reach end
             // of stream, so the buffer is complete before it is returned.
             run.WaitForExit();
+            run.Dispose();
 
             return ReadData.ToString();
         }
@@ -59,28 +60,26 @@ namespace DownloadToolGUI.Model
         /// <param name="gui">Interface with form to write results to.</param>
         public void RunInteractive(string program, string arguments, IGUI gui, bool IsDownload)
         {
+            // A non-null gui means an interactive run is still in progress on this instance. The
+            // check and the claim are one step on the caller's thread, so a second call throws
+            // to its caller.
+            if (Interlocked.CompareExchange(ref this.gui, gui, null) != null)
+            {
+                throw new Exception("Please make a separate instance of the 'RunProgram' class for each command.");
+            }
+
             // The whole run happens on a new thread so the caller, normally the UI thread, is not
-            // blocked; any exception thrown here ends that thread rather than returning to the
-            // caller.
+            // blocked.
             new Thread(() => 
             {
-                // A non-null gui means an interactive run is still in progress on this instance.
-                if (this.gui != null)
-                {
-                    throw new Exception("Please make a separate instance of the 'RunProgram' class for each command.");
-                }
-
                 // With a null gui the thread ends without starting the process.
                 if (gui != null)
                 {
-                    this.gui = gui;
-
                     Process run = new Process();
                     if (IsDownload)
                     {
                         // Stored so StopDownload can kill it from another thread; it is set before
-                        // Start, so a stop request arriving before the process has started would
-                        // call Kill on an unstarted process.
+                        // Start, so a stop request may reach it before it has started.
                         DownloadProc = run;
                         // GUI calls go through Invoke because this code runs off the UI thread.
                         gui.Invoke(() => { gui.DownloadPossible(false); });
@@ -94,10 +93,19 @@ namespace DownloadToolGUI.Model
                     run.ErrorDataReceived  += new DataReceivedEventHandler(run_InteractiveDataReceived);
                     run.OutputDataReceived += new DataReceivedEventHandler(run_InteractiveDataReceived);
                     run.StartInfo.UseShellExecute = false;
-                    run.Start();
-                    run.BeginErrorReadLine();
-                    run.BeginOutputReadLine();
-                    run.WaitForExit();
+                    try
+                    {
+                        run.Start();
+                        run.BeginErrorReadLine();
+                        run.BeginOutputReadLine();
+                        run.WaitForExit();
+                    }
+                    catch (System.ComponentModel.Win32Exception ex)
+                    {
+                        // A program that cannot be started is reported in the console, and the
+                        // run ends as if the program had exited.
+                        gui.Invoke(() => { gui.ConsoleData(ex.Message); });
+                    }
                     if (IsDownload)
                     {
                         // Cleared before the GUI is told the download stopped, so a later stop
@@ -106,6 +114,7 @@ namespace DownloadToolGUI.Model
                         gui.Invoke(() => { gui.DownloadStopped(); gui.DownloadPossible(true); });
                     }
 
+                    run.Dispose();
                     // Releasing gui allows this instance to run another command.
                     this.gui = null;
                 }
@@ -113,16 +122,25 @@ namespace DownloadToolGUI.Model
         }
 
         /// <summary>
-        /// Returns true only if a download process was present and Kill was called.
+        /// Returns true only if a download process was present and Kill succeeded.
         /// </summary>
         public bool StopDownload()
         {
             bool Stopped = false;
+            // Read once, as the run thread clears the field when the process exits.
+            Process proc = DownloadProc;
 
-            if (DownloadProc != null)
+            if (proc != null)
             {
-                DownloadProc.Kill();
-                Stopped = true;
+                try
+                {
+                    proc.Kill();
+                    Stopped = true;
+                }
+                catch (InvalidOperationException)
+                {
+                    // The process has not started yet, or has already exited.
+                }
             }
 
             return Stopped;
@@ -130,9 +148,13 @@ namespace DownloadToolGUI.Model
 
         private void run_DataReceived(object sender, DataReceivedEventArgs e)
         {
+            // Stdout and stderr lines arrive on different threads, so appends are serialized.
             if (e.Data != null)
             {
-                ReadData.Append(e.Data);
+                lock (ReadData)
+                {
+                    ReadData.Append(e.Data);
+                }
             }
         }
 

@@ -16,9 +16,9 @@ namespace DownloadToolGUI.Model
         public String Date { get; set; }
 
         /// <summary>
-        /// The private constructor means instances can only be created inside this class.
+        /// A new entry starts selected, with empty text fields.
         /// </summary>
-        private TOCItem()
+        public TOCItem()
         {
             Title = "";
             Selected = true;

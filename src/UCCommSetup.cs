@@ -67,6 +67,8 @@ namespace DownloadToolGUI
         private void comboBoxCOM_DropDown(object sender, EventArgs e)
         {
             FillInCOMPorts();
+            // Refilling empties the selection, so the engine's port is selected again.
+            comboBoxCOM.SelectedIndex = comboBoxCOM.Items.IndexOf(engine.COMPort);
         }
 
         private void FillInCOMPorts()
@@ -83,7 +85,7 @@ namespace DownloadToolGUI
         {
             ComboBox combo = (ComboBox)sender;
             // Port and baud rate apply only to the COM port type.
-            bool Use_COMPort = (combo.SelectedIndex == COMPortIndex);
+            bool Use_COMPort = (COMPortIndex >= 0 && combo.SelectedIndex == COMPortIndex);
             groupBoxPort.Enabled = Use_COMPort;
             groupBoxBaudRate.Enabled = Use_COMPort;
             

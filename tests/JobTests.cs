@@ -88,6 +88,9 @@ namespace DownloadToolGUI.Tests
                 Assert.True(TestEnv.Find<GroupBox>(form, "groupBoxBaudRate").Enabled);
                 string com = engine.COMPort.Length > 0 ? engine.COMPort : "COM1";
                 Assert.StartsWith("DownloadTool -c" + com + " ", CommandLine(form));
+                ComboBox ports = TestEnv.Find<ComboBox>(form, "comboBoxCOM");
+                TestEnv.Raise(ports, "OnDropDown", EventArgs.Empty);
+                Assert.Equal(engine.COMPort, ports.Text);
 
                 type.SelectedItem = "Generic USB";
                 Assert.False(port.Enabled);

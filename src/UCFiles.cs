@@ -73,7 +73,7 @@ namespace DownloadToolGUI
         {
             // Rebuilds the whole list from the engine. BeginUpdate/EndUpdate keep the control from
             // redrawing once per added row.
-            DlItems items = engine.GetDownloadtems();
+            DlItems items = engine.GetDownloadItems();
 
             listViewFiles.BeginUpdate();
             listViewFiles.Items.Clear();

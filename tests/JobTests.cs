@@ -55,17 +55,17 @@ namespace DownloadToolGUI.Tests
                 Assert.False(overlay.Visible);
 
                 list.Items[0].Checked = false;
-                Assert.Equal(new List<string> { b }, engine.GetDownloadtems().GetSelectedFiles());
+                Assert.Equal(new List<string> { b }, engine.GetDownloadItems().GetSelectedFiles());
                 TestEnv.MenuItem(list, "Check All").PerformClick();
-                Assert.Equal(2, engine.GetDownloadtems().GetSelectedFiles().Count);
+                Assert.Equal(2, engine.GetDownloadItems().GetSelectedFiles().Count);
                 TestEnv.MenuItem(list, "Uncheck All").PerformClick();
-                Assert.Empty(engine.GetDownloadtems().GetSelectedFiles());
+                Assert.Empty(engine.GetDownloadItems().GetSelectedFiles());
 
                 TestEnv.MenuItem(list, "Select All").PerformClick();
                 Assert.Equal(2, list.SelectedItems.Count);
                 list.Items[0].Selected = false;
                 TestEnv.MenuItem(list, "Remove").PerformClick();
-                Assert.Equal(a, engine.GetDownloadtems().Items.Single().Filename);
+                Assert.Equal(a, engine.GetDownloadItems().Items.Single().Filename);
 
                 TestEnv.MenuItem(list, "Remove All").PerformClick();
                 Assert.Empty(list.Items);

@@ -202,7 +202,7 @@ namespace DownloadToolGUI.Model
 
         public bool IsWindows { get { return isWindows; } }
 
-        #region Singelton
+        #region Singleton
         private static DownloadEngine instance = null;
         private static object instanceLock = new object();
         /// <summary>
@@ -323,7 +323,7 @@ namespace DownloadToolGUI.Model
 
         // File/TOCItems
 
-        public DlItems GetDownloadtems()
+        public DlItems GetDownloadItems()
         {
             return CommonSettings.Default.DownloadItems;
         }

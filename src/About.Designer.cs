@@ -4,10 +4,10 @@ namespace DownloadToolGUI
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel panelTitle;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBoxTitleLogo;
         private System.Windows.Forms.Button buttonOK;
         private System.Windows.Forms.PictureBox pictureBoxLogo;
-        private System.Windows.Forms.RichTextBox richTextBox1;
+        private System.Windows.Forms.RichTextBox richTextBoxInfo;
         private System.Windows.Forms.Label labelVersion;
 
         protected override void Dispose(bool disposing)
@@ -23,36 +23,36 @@ namespace DownloadToolGUI
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(About));
             this.panelTitle = new System.Windows.Forms.Panel();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxTitleLogo = new System.Windows.Forms.PictureBox();
             this.buttonOK = new System.Windows.Forms.Button();
             this.pictureBoxLogo = new System.Windows.Forms.PictureBox();
-            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.richTextBoxInfo = new System.Windows.Forms.RichTextBox();
             this.labelVersion = new System.Windows.Forms.Label();
             this.panelTitle.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTitleLogo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLogo)).BeginInit();
             this.SuspendLayout();
             // 
             // panelTitle
             // 
-            this.panelTitle.Controls.Add(this.pictureBox1);
+            this.panelTitle.Controls.Add(this.pictureBoxTitleLogo);
             this.panelTitle.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTitle.Location = new System.Drawing.Point(0, 0);
             this.panelTitle.Name = "panelTitle";
             this.panelTitle.Size = new System.Drawing.Size(559, 59);
             this.panelTitle.TabIndex = 4;
             // 
-            // pictureBox1
+            // pictureBoxTitleLogo
             // 
-            this.pictureBox1.Dock = System.Windows.Forms.DockStyle.Right;
-            this.pictureBox1.Image = global::DownloadToolGUI.Properties.Resources.IntelLogoMinimum;
-            this.pictureBox1.Location = new System.Drawing.Point(473, 0);
-            this.pictureBox1.Margin = new System.Windows.Forms.Padding(0);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(86, 59);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.pictureBox1.TabIndex = 4;
-            this.pictureBox1.TabStop = false;
+            this.pictureBoxTitleLogo.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pictureBoxTitleLogo.Image = global::DownloadToolGUI.Properties.Resources.IntelLogoMinimum;
+            this.pictureBoxTitleLogo.Location = new System.Drawing.Point(473, 0);
+            this.pictureBoxTitleLogo.Margin = new System.Windows.Forms.Padding(0);
+            this.pictureBoxTitleLogo.Name = "pictureBoxTitleLogo";
+            this.pictureBoxTitleLogo.Size = new System.Drawing.Size(86, 59);
+            this.pictureBoxTitleLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pictureBoxTitleLogo.TabIndex = 4;
+            this.pictureBoxTitleLogo.TabStop = false;
             // 
             // buttonOK
             // 
@@ -75,16 +75,16 @@ namespace DownloadToolGUI
             this.pictureBoxLogo.TabIndex = 6;
             this.pictureBoxLogo.TabStop = false;
             // 
-            // richTextBox1
+            // richTextBoxInfo
             // 
-            this.richTextBox1.BackColor = System.Drawing.Color.White;
-            this.richTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.richTextBox1.Location = new System.Drawing.Point(33, 296);
-            this.richTextBox1.Name = "richTextBox1";
-            this.richTextBox1.ReadOnly = true;
-            this.richTextBox1.Size = new System.Drawing.Size(500, 103);
-            this.richTextBox1.TabIndex = 8;
-            this.richTextBox1.Text = "DownloadTool GUI is a graphical user interface on top of the command line downloa" +
+            this.richTextBoxInfo.BackColor = System.Drawing.Color.White;
+            this.richTextBoxInfo.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.richTextBoxInfo.Location = new System.Drawing.Point(33, 296);
+            this.richTextBoxInfo.Name = "richTextBoxInfo";
+            this.richTextBoxInfo.ReadOnly = true;
+            this.richTextBoxInfo.Size = new System.Drawing.Size(500, 103);
+            this.richTextBoxInfo.TabIndex = 8;
+            this.richTextBoxInfo.Text = "DownloadTool GUI is a graphical user interface on top of the command line downloa" +
     "d.\n\nCopyright (C) 2011-2014 Intel Mobile Communications GmbH";
             // 
             // labelVersion
@@ -105,7 +105,7 @@ namespace DownloadToolGUI
             this.CancelButton = this.buttonOK;
             this.ClientSize = new System.Drawing.Size(559, 457);
             this.Controls.Add(this.labelVersion);
-            this.Controls.Add(this.richTextBox1);
+            this.Controls.Add(this.richTextBoxInfo);
             this.Controls.Add(this.pictureBoxLogo);
             this.Controls.Add(this.buttonOK);
             this.Controls.Add(this.panelTitle);
@@ -117,7 +117,7 @@ namespace DownloadToolGUI
             this.Text = "About";
             this.panelTitle.ResumeLayout(false);
             this.panelTitle.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTitleLogo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLogo)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

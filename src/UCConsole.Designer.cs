@@ -20,7 +20,7 @@ namespace DownloadToolGUI
             this.components = new System.ComponentModel.Container();
             this.groupBoxConsole = new System.Windows.Forms.GroupBox();
             this.richTextBoxConsole = new System.Windows.Forms.RichTextBox();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextMenuConsole = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.copyTextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.clearToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBoxCmdLine = new System.Windows.Forms.GroupBox();
@@ -28,7 +28,7 @@ namespace DownloadToolGUI
             this.groupBoxProgress = new System.Windows.Forms.GroupBox();
             this.progressBarConsole = new System.Windows.Forms.ProgressBar();
             this.groupBoxConsole.SuspendLayout();
-            this.contextMenuStrip1.SuspendLayout();
+            this.contextMenuConsole.SuspendLayout();
             this.groupBoxCmdLine.SuspendLayout();
             this.groupBoxProgress.SuspendLayout();
             this.SuspendLayout();
@@ -48,7 +48,7 @@ namespace DownloadToolGUI
             // 
             // richTextBoxConsole
             // 
-            this.richTextBoxConsole.ContextMenuStrip = this.contextMenuStrip1;
+            this.richTextBoxConsole.ContextMenuStrip = this.contextMenuConsole;
             this.richTextBoxConsole.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richTextBoxConsole.Font = new System.Drawing.Font("Courier New", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.richTextBoxConsole.HideSelection = false;
@@ -60,13 +60,13 @@ namespace DownloadToolGUI
             this.richTextBoxConsole.TabIndex = 0;
             this.richTextBoxConsole.Text = "";
             // 
-            // contextMenuStrip1
+            // contextMenuConsole
             // 
-            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contextMenuConsole.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.copyTextToolStripMenuItem,
             this.clearToolStripMenuItem});
-            this.contextMenuStrip1.Name = "contextMenuStrip1";
-            this.contextMenuStrip1.Size = new System.Drawing.Size(128, 48);
+            this.contextMenuConsole.Name = "contextMenuConsole";
+            this.contextMenuConsole.Size = new System.Drawing.Size(128, 48);
             // 
             // copyTextToolStripMenuItem
             // 
@@ -137,7 +137,7 @@ namespace DownloadToolGUI
             this.Name = "UCConsole";
             this.Size = new System.Drawing.Size(601, 508);
             this.groupBoxConsole.ResumeLayout(false);
-            this.contextMenuStrip1.ResumeLayout(false);
+            this.contextMenuConsole.ResumeLayout(false);
             this.groupBoxCmdLine.ResumeLayout(false);
             this.groupBoxCmdLine.PerformLayout();
             this.groupBoxProgress.ResumeLayout(false);
@@ -153,7 +153,7 @@ namespace DownloadToolGUI
         private System.Windows.Forms.TextBox textBoxCommandLine;
         private System.Windows.Forms.GroupBox groupBoxProgress;
         private System.Windows.Forms.ProgressBar progressBarConsole;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuConsole;
         private System.Windows.Forms.ToolStripMenuItem copyTextToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem clearToolStripMenuItem;
     }

@@ -19,14 +19,14 @@ namespace DownloadToolGUI
         {
             this.components = new System.ComponentModel.Container();
             this.listViewFiles = new System.Windows.Forms.ListView();
-            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderFileNames = new System.Windows.Forms.ColumnHeader();
             this.contextMenuFiles = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuFileRemoveAll = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuRemove = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripMenuSelectAllRows = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenuAddFiles = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenuFileSelectAll = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuUnselectAll = new System.Windows.Forms.ToolStripMenuItem();
             this.openDialogDownloadFiles = new System.Windows.Forms.OpenFileDialog();
@@ -42,7 +42,7 @@ namespace DownloadToolGUI
             this.listViewFiles.BackColor = System.Drawing.Color.White;
             this.listViewFiles.CheckBoxes = true;
             this.listViewFiles.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnHeader1});
+            this.columnHeaderFileNames});
             this.listViewFiles.ContextMenuStrip = this.contextMenuFiles;
             this.listViewFiles.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listViewFiles.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -60,10 +60,10 @@ namespace DownloadToolGUI
             this.listViewFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.UCFiles_DragEnter);
             this.listViewFiles.DragOver += new System.Windows.Forms.DragEventHandler(this.UCFiles_DragOver);
             // 
-            // columnHeader1
+            // columnHeaderFileNames
             // 
-            this.columnHeader1.Text = "FileNames";
-            this.columnHeader1.Width = 1043;
+            this.columnHeaderFileNames.Text = "FileNames";
+            this.columnHeaderFileNames.Width = 1043;
             // 
             // contextMenuFiles
             // 
@@ -71,10 +71,10 @@ namespace DownloadToolGUI
             this.contextMenuFiles.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuFileRemoveAll,
             this.toolStripMenuRemove,
-            this.toolStripMenuItem2,
-            this.toolStripMenuItem1,
+            this.toolStripMenuSelectAllRows,
+            this.toolStripSeparator1,
             this.toolStripMenuAddFiles,
-            this.toolStripMenuItem3,
+            this.toolStripSeparator2,
             this.toolStripMenuFileSelectAll,
             this.toolStripMenuUnselectAll});
             this.contextMenuFiles.Name = "contextMenuFiles";
@@ -95,18 +95,18 @@ namespace DownloadToolGUI
             this.toolStripMenuRemove.Text = "Remove";
             this.toolStripMenuRemove.Click += new System.EventHandler(this.toolStripMenuRemove_Click);
             // 
-            // toolStripMenuItem2
+            // toolStripMenuSelectAllRows
             // 
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(199, 22);
-            this.toolStripMenuItem2.Text = "Select All";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click_1);
+            this.toolStripMenuSelectAllRows.Name = "toolStripMenuSelectAllRows";
+            this.toolStripMenuSelectAllRows.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
+            this.toolStripMenuSelectAllRows.Size = new System.Drawing.Size(199, 22);
+            this.toolStripMenuSelectAllRows.Text = "Select All";
+            this.toolStripMenuSelectAllRows.Click += new System.EventHandler(this.toolStripMenuSelectAllRows_Click);
             // 
-            // toolStripMenuItem1
+            // toolStripSeparator1
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(196, 6);
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(196, 6);
             // 
             // toolStripMenuAddFiles
             // 
@@ -114,12 +114,12 @@ namespace DownloadToolGUI
             this.toolStripMenuAddFiles.ShortcutKeys = System.Windows.Forms.Keys.Insert;
             this.toolStripMenuAddFiles.Size = new System.Drawing.Size(199, 22);
             this.toolStripMenuAddFiles.Text = "Add File(s)...";
-            this.toolStripMenuAddFiles.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.toolStripMenuAddFiles.Click += new System.EventHandler(this.toolStripMenuAddFiles_Click);
             // 
-            // toolStripMenuItem3
+            // toolStripSeparator2
             // 
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(196, 6);
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(196, 6);
             // 
             // toolStripMenuFileSelectAll
             // 
@@ -192,18 +192,18 @@ namespace DownloadToolGUI
         #endregion
 
         private System.Windows.Forms.ListView listViewFiles;
-        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader columnHeaderFileNames;
         private System.Windows.Forms.ContextMenuStrip contextMenuFiles;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuFileRemoveAll;
-        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuAddFiles;
-        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuFileSelectAll;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuUnselectAll;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuRemove;
         private System.Windows.Forms.OpenFileDialog openDialogDownloadFiles;
         private System.Windows.Forms.Panel panelDragDrop;
         private System.Windows.Forms.Label labelDragDrop;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuSelectAllRows;
     }
 }

@@ -114,7 +114,7 @@ namespace DownloadToolGUI
 
         private void listViewFiles_Resize(object sender, EventArgs e)
         {
-            columnHeader1.Width = listViewFiles.ClientSize.Width - 1;
+            columnHeaderFileNames.Width = listViewFiles.ClientSize.Width - 1;
             listViewFiles.Refresh();
         }
 
@@ -131,7 +131,7 @@ namespace DownloadToolGUI
         /// <summary>
         /// Wired to the "Add File(s)..." menu entry.
         /// </summary>
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void toolStripMenuAddFiles_Click(object sender, EventArgs e)
         {
             BrowseForFiles();
         }
@@ -215,7 +215,7 @@ namespace DownloadToolGUI
         /// Wired to "Select All". This highlights rows for Remove and leaves the checkboxes
         /// unchanged.
         /// </summary>
-        private void toolStripMenuItem2_Click_1(object sender, EventArgs e)
+        private void toolStripMenuSelectAllRows_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < listViewFiles.Items.Count; i++)
             {

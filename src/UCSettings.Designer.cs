@@ -5,7 +5,7 @@ namespace DownloadToolGUI
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.CheckedListBox checkedListBoxBoolSettings;
         private System.Windows.Forms.Panel panelTop;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox groupBoxErase;
         private System.Windows.Forms.ComboBox comboBoxErase;
         private System.Windows.Forms.ContextMenuStrip contextMenuSettings;
         private System.Windows.Forms.ToolStripMenuItem setAllToDefaultToolStripMenuItem;
@@ -26,11 +26,11 @@ namespace DownloadToolGUI
             this.contextMenuSettings = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.setAllToDefaultToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panelTop = new System.Windows.Forms.Panel();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.groupBoxErase = new System.Windows.Forms.GroupBox();
             this.comboBoxErase = new System.Windows.Forms.ComboBox();
             this.contextMenuSettings.SuspendLayout();
             this.panelTop.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.groupBoxErase.SuspendLayout();
             this.SuspendLayout();
             // 
             // checkedListBoxBoolSettings
@@ -52,7 +52,7 @@ namespace DownloadToolGUI
             // 
             this.contextMenuSettings.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.setAllToDefaultToolStripMenuItem});
-            this.contextMenuSettings.Name = "contextMenuStrip1";
+            this.contextMenuSettings.Name = "contextMenuSettings";
             this.contextMenuSettings.Size = new System.Drawing.Size(163, 26);
             // 
             // setAllToDefaultToolStripMenuItem
@@ -64,23 +64,23 @@ namespace DownloadToolGUI
             // 
             // panelTop
             // 
-            this.panelTop.Controls.Add(this.groupBox1);
+            this.panelTop.Controls.Add(this.groupBoxErase);
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Location = new System.Drawing.Point(0, 0);
             this.panelTop.Name = "panelTop";
             this.panelTop.Size = new System.Drawing.Size(879, 57);
             this.panelTop.TabIndex = 15;
             // 
-            // groupBox1
+            // groupBoxErase
             // 
-            this.groupBox1.Controls.Add(this.comboBoxErase);
-            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Left;
-            this.groupBox1.Location = new System.Drawing.Point(0, 0);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(395, 57);
-            this.groupBox1.TabIndex = 7;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Erase Settings";
+            this.groupBoxErase.Controls.Add(this.comboBoxErase);
+            this.groupBoxErase.Dock = System.Windows.Forms.DockStyle.Left;
+            this.groupBoxErase.Location = new System.Drawing.Point(0, 0);
+            this.groupBoxErase.Name = "groupBoxErase";
+            this.groupBoxErase.Size = new System.Drawing.Size(395, 57);
+            this.groupBoxErase.TabIndex = 7;
+            this.groupBoxErase.TabStop = false;
+            this.groupBoxErase.Text = "Erase Settings";
             // 
             // comboBoxErase
             // 
@@ -106,7 +106,7 @@ namespace DownloadToolGUI
             this.Size = new System.Drawing.Size(879, 766);
             this.contextMenuSettings.ResumeLayout(false);
             this.panelTop.ResumeLayout(false);
-            this.groupBox1.ResumeLayout(false);
+            this.groupBoxErase.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

@@ -61,7 +61,7 @@ namespace DownloadToolGUI
                         int val = -1;
                         // ProgressBar throws when Value falls outside its default 0..100 range, so
                         // any other number stays in the text output.
-                        if (Int32.TryParse(pVal, out val) && val >= 0 & val <= 100)
+                        if (Int32.TryParse(pVal, out val) && val >= 0 && val <= 100)
                         {
                             // its a progress value
                             progressBarConsole.Value = val;

@@ -174,7 +174,7 @@ namespace DownloadToolGUI
             int index = e.Index;
             if (index >= 0 && index < listViewFiles.Items.Count)
             {
-                bool sel = e.NewValue == CheckState.Checked ? true : false;
+                bool sel = e.NewValue == CheckState.Checked;
                 string filename = listViewFiles.Items[index].Text;
                 engine.SetFileSelection(filename, sel, -1);
             }

@@ -80,12 +80,12 @@ namespace DownloadToolGUI.Model
         /// </summary>
         public List<String> GetSettings()
         {
-            List<String> liste = new List<string>();
+            List<String> list = new List<string>();
             for (int i = 0; i < NOF_ERASE_SETTINGS; i++)
             {
-                liste.Add(eraseSettingsData[i, 0]);
+                list.Add(eraseSettingsData[i, 0]);
             }
-            return liste;
+            return list;
         }
 
         /// <summary>
@@ -402,7 +402,6 @@ namespace DownloadToolGUI.Model
             // An empty prefix mapping keeps the xsi and xsd namespace declarations off the root
             // element.
             xmlNameSpace.Add("", "");
-            XmlSerializerVersionAttribute xmlVersion = new XmlSerializerVersionAttribute();
             XmlSerializer mySerializer = new XmlSerializer(typeof(CommonSettings));
             try
             {
